@@ -1,0 +1,49 @@
+using Orleans;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Starlight.NullLink.Event;
+
+/// <summary>
+/// Serialized between services, so the Id numbers below fix the wire layout; keep them stable when
+/// adding or renaming members.
+/// </summary>
+[ExcludeFromCodeCoverage]
+[GenerateSerializer]
+public sealed class AchievementLockedEvent : BaseEvent
+{
+    /// <summary>
+    /// The player we are talking about.
+    /// </summary>
+    [Id(0)] public required Guid Player { get; init; }
+
+    /// <summary>
+    /// The id of the achievement this is related to.
+    /// </summary>
+    /// <example>GLOBAL_SEEN_EVERY_TOTW_UCL</example>
+    [Id(1)] public required string AchievementId { get; init; }
+
+    /// <summary>
+    /// Value equality over player and achievement id; two separately received events for the same
+    /// lock compare equal.
+    /// </summary>
+    public override bool Equals(object? obj)
+    {
+        // Also rejects null and other event types.
+        if (obj is not AchievementLockedEvent o)
+        {
+            return false;
+        }
+
+        if (Player != o.Player)
+        {
+            return false;
+        }
+
+        return AchievementId == o.AchievementId;
+    }
+    
+    public override int GetHashCode()
+    {
+        return HashCode.Combine(Player, AchievementId);
+    }
+}

@@ -1,0 +1,56 @@
+using Orleans;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Starlight.NullLink.Event;
+
+[ExcludeFromCodeCoverage]
+[GenerateSerializer]
+public sealed class AchievementProgressChangedEvent : BaseEvent
+{
+    /// <summary>
+    /// The player we are talking about.
+    /// </summary>
+    [Id(0)] public required Guid Player { get; init; }
+
+    /// <summary>
+    /// The type of progress that has been stored with the StarlightSwarm.
+    /// These are things like TOTS_AVG_DAY_BEFORE_1000
+    /// </summary>
+    [Id(1)] public required string ProgressType { get; init; }
+
+    /// <summary>
+    /// The new value of the progress this event is related to.
+    /// </summary>
+    [Id(2)] public required double Value { get; init; }
+
+    /// <summary>
+    /// Value equality over player, progress type and value, so two reports of the same new value
+    /// compare equal.
+    /// </summary>
+    public override bool Equals(object? obj)
+    {
+        if (obj is not AchievementProgressChangedEvent o)
+        {
+            return false;
+        }
+
+        if (Player != o.Player)
+        {
+            return false;
+        }
+
+        if (ProgressType != o.ProgressType)
+        {
+            return false;
+        }
+
+        // Exact double comparison: 0.1+0.2 and 0.3 differ here, and NaN never equals itself, so an
+        // event carrying NaN is unequal even to itself.
+        return Value == o.Value;
+    }
+    
+    public override int GetHashCode()
+    {
+        return HashCode.Combine(Player, ProgressType, Value);
+    }
+}

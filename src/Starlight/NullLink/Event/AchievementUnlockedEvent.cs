@@ -1,0 +1,44 @@
+using Orleans;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Starlight.NullLink.Event;
+
+/// <summary>
+/// Serialized between services, so the Id numbers fix the wire layout; keep them stable.
+/// </summary>
+[ExcludeFromCodeCoverage]
+[GenerateSerializer]
+public sealed class AchievementUnlockedEvent : BaseEvent
+{
+    /// <summary>
+    /// The player we are talking about.
+    /// </summary>
+    [Id(0)] public required Guid Player { get; init; }
+
+    /// <summary>
+    /// The actual achievement of the player.
+    /// </summary>
+    [Id(1)] public required Achievement Achievement { get; init; }
+
+    public override bool Equals(object? obj)
+    {
+        if (obj is not AchievementUnlockedEvent o)
+        {
+            return false;
+        }
+
+        if (Player != o.Player)
+        {
+            return false;
+        }
+
+        // Equality of the whole event rests on how Achievement defines Equals; GetHashCode below
+        // must agree with it.
+        return Achievement.Equals(o.Achievement);
+    }
+    
+    public override int GetHashCode()
+    {
+        return HashCode.Combine(Player, Achievement);
+    }
+}
