@@ -37,3 +37,19 @@ public sealed record EntityTransferEntityResult {
     [Orleans.Id(4)]
     public string? RestoredPrototypeId { get; set; }
 }
+
+[Orleans.GenerateSerializer]
+[Orleans.Alias("Starlight.NullLink.EntityTransferFailureCode")]
+public enum EntityTransferFailureCode {
+    None,
+}
+
+[Orleans.GenerateSerializer]
+[Orleans.Alias("Starlight.NullLink.EntityTransferEntity")]
+public sealed record EntityTransferEntity {
+    [Orleans.Id(0)]
+    public Guid TransferEntityId { get; set; }
+
+    [Orleans.Id(1)]
+    public string PrototypeId { get; set; } = "";
+}

@@ -15,3 +15,9 @@ public sealed record InterServerMessageResult {
     [Orleans.Id(2)]
     public string? Message { get; set; }
 }
+
+[Orleans.GenerateSerializer]
+[Orleans.Alias("Starlight.NullLink.InterServerMessageError")]
+public enum InterServerMessageError {
+    None,
+}

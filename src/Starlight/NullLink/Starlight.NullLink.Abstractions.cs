@@ -27,6 +27,11 @@ namespace Starlight.NullLink
         [global::Orleans.IdAttribute(6)]
         public global::System.Nullable<bool> PanicBunkerActive { get; set; }
     }
+    [global::Orleans.GenerateSerializerAttribute, global::Orleans.AliasAttribute("Starlight.NullLink.ServerStatus")]
+    public enum ServerStatus
+    {
+        None
+    }
     [global::Orleans.GenerateSerializerAttribute, global::Orleans.AliasAttribute("Starlight.NullLink.PlayerData")]
     public sealed class PlayerData
     {
@@ -51,6 +56,11 @@ namespace Starlight.NullLink
         public bool IsAdultOnly { get; set; }
         [global::Orleans.IdAttribute(4)]
         public required string ConnectionString { get; set; }
+    }
+    [global::Orleans.GenerateSerializerAttribute, global::Orleans.AliasAttribute("Starlight.NullLink.ServerType")]
+    public enum ServerType
+    {
+        None
     }
     [global::Orleans.GenerateSerializerAttribute, global::Orleans.AliasAttribute("Color")]
     public sealed record Color

@@ -9,7 +9,7 @@ namespace Starlight.NullLink.Event;
 /// </summary>
 [ExcludeFromCodeCoverage]
 [GenerateSerializer]
-public sealed class AchievementLockedEvent : BaseEvent
+public sealed partial record AchievementLockedEvent : BaseEvent
 {
     /// <summary>
     /// The player we are talking about.
@@ -18,6 +18,7 @@ public sealed class AchievementLockedEvent : BaseEvent
 
     /// <summary>
     /// The id of the achievement this is related to.
+    /// Carries only the id, unlike the full Achievement the unlock event carries.
     /// </summary>
     /// <example>GLOBAL_SEEN_EVERY_TOTW_UCL</example>
     [Id(1)] public required string AchievementId { get; init; }
@@ -26,7 +27,7 @@ public sealed class AchievementLockedEvent : BaseEvent
     /// Value equality over player and achievement id; two separately received events for the same
     /// lock compare equal.
     /// </summary>
-    public override bool Equals(object? obj)
+    public bool Equals(AchievementLockedEvent? obj)
     {
         // Also rejects null and other event types.
         if (obj is not AchievementLockedEvent o)

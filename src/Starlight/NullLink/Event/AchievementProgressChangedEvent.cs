@@ -5,7 +5,7 @@ namespace Starlight.NullLink.Event;
 
 [ExcludeFromCodeCoverage]
 [GenerateSerializer]
-public sealed class AchievementProgressChangedEvent : BaseEvent
+public sealed partial record AchievementProgressChangedEvent : BaseEvent
 {
     /// <summary>
     /// The player we are talking about.
@@ -20,6 +20,7 @@ public sealed class AchievementProgressChangedEvent : BaseEvent
 
     /// <summary>
     /// The new value of the progress this event is related to.
+    /// Any double passes, NaN or negative included, because no range is enforced here.
     /// </summary>
     [Id(2)] public required double Value { get; init; }
 
@@ -27,7 +28,7 @@ public sealed class AchievementProgressChangedEvent : BaseEvent
     /// Value equality over player, progress type and value, so two reports of the same new value
     /// compare equal.
     /// </summary>
-    public override bool Equals(object? obj)
+    public bool Equals(AchievementProgressChangedEvent? obj)
     {
         if (obj is not AchievementProgressChangedEvent o)
         {

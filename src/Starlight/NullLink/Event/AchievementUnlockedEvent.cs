@@ -8,7 +8,7 @@ namespace Starlight.NullLink.Event;
 /// </summary>
 [ExcludeFromCodeCoverage]
 [GenerateSerializer]
-public sealed class AchievementUnlockedEvent : BaseEvent
+public sealed partial record AchievementUnlockedEvent : BaseEvent
 {
     /// <summary>
     /// The player we are talking about.
@@ -17,10 +17,11 @@ public sealed class AchievementUnlockedEvent : BaseEvent
 
     /// <summary>
     /// The actual achievement of the player.
+    /// Achievement is a class, so record equality compares this member by reference.
     /// </summary>
     [Id(1)] public required Achievement Achievement { get; init; }
 
-    public override bool Equals(object? obj)
+    public bool Equals(AchievementUnlockedEvent? obj)
     {
         if (obj is not AchievementUnlockedEvent o)
         {

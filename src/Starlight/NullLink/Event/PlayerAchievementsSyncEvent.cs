@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Starlight.NullLink.Event
 {
     [GenerateSerializer]
-    public class PlayerAchievementsSyncEvent : BaseEvent
+    public record PlayerAchievementsSyncEvent : BaseEvent
     {
         /// <summary>
         /// Orleans matches fields by these Id numbers, so keep them unchanged.
