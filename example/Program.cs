@@ -35,8 +35,8 @@ Console.WriteLine($"GetAndSubscribe<Server> returned {string.Join(", ", await hu
 await Step("AddServerInfo lobby", hub.AddServerInfo("lobby", new ServerInfo { Players = 0, MaxPlayers = 64, MapName = "Box" }));
 await Step("UpdateServerInfo lobby", hub.UpdateServerInfo("lobby", new ServerInfo { Players = 12, MaxPlayers = 64, MapName = "Box" }));
 await Step("RemoveServerInfo lobby", hub.RemoveServerInfo("lobby"));
-await Step("AddServer lobby", hub.AddServer("lobby", new Server { Title = "Lobby", ConnectionString = "ss14://localhost:1212" }));
-await Step("UpdateServer lobby", hub.UpdateServer("lobby", new Server { Title = "Lobby", Description = "Now open", ConnectionString = "ss14://localhost:1212" }));
+await Step("AddServer lobby", hub.AddServer("lobby", new Server { Title = "Lobby", ConnectionString = "localhost:1212" }));
+await Step("UpdateServer lobby", hub.UpdateServer("lobby", new Server { Title = "Lobby", Description = "Now open", ConnectionString = "localhost:1212" }));
 await Step("OnEventReceived", bus.OnEventReceived(new AchievementUnlockedEvent
 {
     Player = Guid.NewGuid(),

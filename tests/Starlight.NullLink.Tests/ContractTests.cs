@@ -34,7 +34,7 @@ public class ContractTests
             PanicBunkerActive = true,
         },
         new PlayerData { Resources = { ["credits"] = 12.5 }, DiscordRoles = [1, 2] },
-        new Server { Title = "Lobby", Description = "Open", IsAdultOnly = true, ConnectionString = "ss14://localhost:1212" },
+        new Server { Title = "Lobby", Description = "Open", IsAdultOnly = true, ConnectionString = "localhost:1212" },
         new Color { R = 1, G = 2, B = 3 },
         new PlayTime { Tracker = "Overall", Time = TimeSpan.FromHours(3) },
         Achievement,

@@ -95,7 +95,7 @@ public class HubTests(HubClusterFixture fixture) : IClassFixture<HubClusterFixtu
         var observer = Client.CreateObjectReference<IServerObserver>(recorder);
         Assert.Empty(await hub.GetAndSubscribe(observer));
 
-        var server = new Server { Title = "Lobby", ConnectionString = "ss14://localhost:1212" };
+        var server = new Server { Title = "Lobby", ConnectionString = "localhost:1212" };
         await hub.AddServer("lobby", server);
         Assert.Equal(("Updated", "lobby", server), await recorder.Next());
         var updated = server with { Description = "Open" };
