@@ -27,20 +27,19 @@ public sealed partial record AchievementLockedEvent : BaseEvent
     /// Value equality over player and achievement id; two separately received events for the same
     /// lock compare equal.
     /// </summary>
-    public bool Equals(AchievementLockedEvent? obj)
+    public bool Equals(AchievementLockedEvent? other)
     {
-        // Also rejects null and other event types.
-        if (obj is not AchievementLockedEvent o)
+        if (other is null)
         {
             return false;
         }
 
-        if (Player != o.Player)
+        if (Player != other.Player)
         {
             return false;
         }
 
-        return AchievementId == o.AchievementId;
+        return AchievementId == other.AchievementId;
     }
     
     public override int GetHashCode()

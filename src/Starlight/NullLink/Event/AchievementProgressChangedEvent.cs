@@ -28,26 +28,26 @@ public sealed partial record AchievementProgressChangedEvent : BaseEvent
     /// Value equality over player, progress type and value, so two reports of the same new value
     /// compare equal.
     /// </summary>
-    public bool Equals(AchievementProgressChangedEvent? obj)
+    public bool Equals(AchievementProgressChangedEvent? other)
     {
-        if (obj is not AchievementProgressChangedEvent o)
+        if (other is null)
         {
             return false;
         }
 
-        if (Player != o.Player)
+        if (Player != other.Player)
         {
             return false;
         }
 
-        if (ProgressType != o.ProgressType)
+        if (ProgressType != other.ProgressType)
         {
             return false;
         }
 
         // Exact double comparison: 0.1+0.2 and 0.3 differ here, and NaN never equals itself, so an
         // event carrying NaN is unequal even to itself.
-        return Value == o.Value;
+        return Value == other.Value;
     }
     
     public override int GetHashCode()

@@ -21,21 +21,21 @@ public sealed partial record AchievementUnlockedEvent : BaseEvent
     /// </summary>
     [Id(1)] public required Achievement Achievement { get; init; }
 
-    public bool Equals(AchievementUnlockedEvent? obj)
+    public bool Equals(AchievementUnlockedEvent? other)
     {
-        if (obj is not AchievementUnlockedEvent o)
+        if (other is null)
         {
             return false;
         }
 
-        if (Player != o.Player)
+        if (Player != other.Player)
         {
             return false;
         }
 
         // Equality of the whole event rests on how Achievement defines Equals; GetHashCode below
         // must agree with it.
-        return Achievement.Equals(o.Achievement);
+        return Achievement.Equals(other.Achievement);
     }
     
     public override int GetHashCode()
