@@ -1,4 +1,3 @@
-using OrleansCodeGen.Starlight.NullLink;
 using Orleans;
 using Orleans.Concurrency;
 using Starlight.NullLink.Abstract;
